@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace DrateVik.TextBox {
+
+	[RequireComponent(typeof(TextBox))]
+	public sealed class TextMeshCircleSettings : MonoBehaviour {
+		public float radius = 5f;
+	}
+}
