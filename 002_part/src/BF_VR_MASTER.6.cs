@@ -525,4 +525,8 @@ public partial class BF_VR_MASTER : uScriptLogic
    void Relay_uScriptLateStart_3()
    {
    }
+   void Relay_Recenter_138()
+   {
+      UnityEngine.VR.InputTracking.Recenter();
+   }
 }

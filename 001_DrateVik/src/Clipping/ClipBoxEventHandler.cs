@@ -1,0 +1,3 @@
+namespace DrateVik.Clipping {
+	public delegate void ClipBoxEventHandler (ClipBox clipBox);
+}
