@@ -210,19 +210,40 @@ namespace UnityEngine {
 			return null;
 		}
 
+		/// <summary>
+		/// The whole hierarchy gets OnDisable, then OnDestroy, before any of it is gone.
+		/// </summary>
 		internal override void DestroyNow () {
 			if (destroyed) {
 				return;
 			}
-			foreach (Transform child in transform.children.ToArray()) {
-				child.gameObject.DestroyNow();
+			List<GameObject> hierarchy = new List<GameObject>();
+			Collect(hierarchy);
+			foreach (GameObject g in hierarchy) {
+				foreach (Component c in g.components.ToArray()) {
+					(c as MonoBehaviour)?.SendDisable();
+				}
 			}
-			for (int i = components.Count - 1; i > 0; i--) {
-				components[i].DestroyNow();
+			foreach (GameObject g in hierarchy) {
+				foreach (Component c in g.components.ToArray()) {
+					(c as MonoBehaviour)?.SendDestroy();
+				}
 			}
 			transform.parent = null;
-			scene.Remove(this);
-			base.DestroyNow();
+			foreach (GameObject g in hierarchy) {
+				foreach (Component c in g.components) {
+					c.destroyed = true;
+				}
+				g.destroyed = true;
+				scene.Remove(g);
+			}
+		}
+
+		void Collect (List<GameObject> hierarchy) {
+			hierarchy.Add(this);
+			foreach (Transform child in transform.children) {
+				child.gameObject.Collect(hierarchy);
+			}
 		}
 	}
 
@@ -248,6 +269,8 @@ namespace UnityEngine {
 
 		internal override void DestroyNow () {
 			if (!destroyed) {
+				(this as MonoBehaviour)?.SendDisable();
+				(this as MonoBehaviour)?.SendDestroy();
 				gameObject.components.Remove(this);
 				base.DestroyNow();
 			}
@@ -327,17 +350,16 @@ namespace UnityEngine {
 			get { return !destroyed && enabled && gameObject.activeInHierarchy; }
 		}
 
-		internal override void DestroyNow () {
-			if (destroyed) {
-				return;
-			}
+		internal void SendDisable () {
 			if (IsRunning) {
 				Send("OnDisable");
 			}
+		}
+
+		internal void SendDestroy () {
 			if (awoken) {
 				Send("OnDestroy");
 			}
-			base.DestroyNow();
 		}
 	}
 }
