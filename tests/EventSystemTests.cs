@@ -1,7 +1,5 @@
 // 001_DrateVik: MouseCameraToucher3D turning mouse raycasts into pointer events, logged by
 // EventSystemTester.
-using System;
-using System.IO;
 using DrateVik.EventSystem;
 using DrateVik.ExampleHost;
 using UnityEngine;
@@ -27,27 +25,12 @@ public class EventSystemTests {
 		return "move " + p.x + " " + p.y;
 	}
 
-	static string Log (params string[] commands) {
-		StringWriter log = new StringWriter();
-		TextWriter console = Console.Out;
-		Console.SetOut(log);
-		try {
-			foreach (string command in commands) {
-				Program.Execute(command);
-			}
-		}
-		finally {
-			Console.SetOut(console);
-		}
-		return log.ToString().Replace("\r", "");
-	}
-
 	[Fact]
 	public void EventSystemTesterLogsEveryPointerEventWithTheObjectName () {
 		BuildTesters();
 		Assert.Equal(
 			"Enter A\nDown A\nBegin Drag A\nDrag A\nUp A\nEnd Drag A\nClick A\nExit A\n",
-			Log(Move(-1f, 0f), "down", Move(-1.2f, 0.1f), "up", Move(0f, 3f))
+			ExampleTests.Run(Move(-1f, 0f), "down", Move(-1.2f, 0.1f), "up", Move(0f, 3f))
 		);
 	}
 
@@ -56,7 +39,7 @@ public class EventSystemTests {
 		BuildTesters();
 		Assert.Equal(
 			"Enter A\nExit A\nEnter B\nDown B\nExit B\nEnter A\nBegin Drag B\nDrag B\nUp B\nEnd Drag B\n",
-			Log(Move(-1f, 0f), Move(1f, 0f), "down", "wait 0.5", Move(-1f, 0f), "up")
+			ExampleTests.Run(Move(-1f, 0f), Move(1f, 0f), "down", "wait 0.5", Move(-1f, 0f), "up")
 		);
 	}
 }

@@ -9,7 +9,8 @@ using Xunit;
 
 public class ExampleTests {
 
-	static string Run (params string[] commands) {
+	/// <summary>Runs the host's commands and returns what they printed.</summary>
+	internal static string Run (params string[] commands) {
 		StringWriter output = new StringWriter();
 		TextWriter console = Console.Out;
 		Console.SetOut(output);

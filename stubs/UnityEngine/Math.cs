@@ -43,14 +43,10 @@ namespace UnityEngine {
 		public static Vector2 operator - (Vector2 a, Vector2 b) { return new Vector2(a.x - b.x, a.y - b.y); }
 		public static Vector2 operator - (Vector2 a) { return new Vector2(-a.x, -a.y); }
 		public static Vector2 operator * (Vector2 a, float d) { return new Vector2(a.x * d, a.y * d); }
-		public static Vector2 operator * (float d, Vector2 a) { return new Vector2(a.x * d, a.y * d); }
-		public static Vector2 operator / (Vector2 a, float d) { return new Vector2(a.x / d, a.y / d); }
-		public static bool operator == (Vector2 a, Vector2 b) { return a.x == b.x && a.y == b.y; }
-		public static bool operator != (Vector2 a, Vector2 b) { return !(a == b); }
 		public static implicit operator Vector3 (Vector2 v) { return new Vector3(v.x, v.y, 0f); }
 		public static implicit operator Vector2 (Vector3 v) { return new Vector2(v.x, v.y); }
 
-		public override bool Equals (object other) { return other is Vector2 && this == (Vector2)other; }
+		public override bool Equals (object other) { return other is Vector2 && x == ((Vector2)other).x && y == ((Vector2)other).y; }
 		public override int GetHashCode () { return x.GetHashCode() ^ (y.GetHashCode() << 2); }
 		public override string ToString () { return string.Format("({0:F2}, {1:F2})", x, y); }
 	}
@@ -80,8 +76,6 @@ namespace UnityEngine {
 
 		public static Vector3 Scale (Vector3 a, Vector3 b) { return new Vector3(a.x * b.x, a.y * b.y, a.z * b.z); }
 
-		public static float Distance (Vector3 a, Vector3 b) { return (a - b).magnitude; }
-
 		/// <summary>
 		/// Interpolates direction and length separately, as a spherical interpolation of positions
 		/// does.
@@ -108,9 +102,7 @@ namespace UnityEngine {
 
 		public static Vector3 operator + (Vector3 a, Vector3 b) { return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z); }
 		public static Vector3 operator - (Vector3 a, Vector3 b) { return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z); }
-		public static Vector3 operator - (Vector3 a) { return new Vector3(-a.x, -a.y, -a.z); }
 		public static Vector3 operator * (Vector3 a, float d) { return new Vector3(a.x * d, a.y * d, a.z * d); }
-		public static Vector3 operator * (float d, Vector3 a) { return new Vector3(a.x * d, a.y * d, a.z * d); }
 		public static Vector3 operator / (Vector3 a, float d) { return new Vector3(a.x / d, a.y / d, a.z / d); }
 		public static bool operator == (Vector3 a, Vector3 b) { return a.x == b.x && a.y == b.y && a.z == b.z; }
 		public static bool operator != (Vector3 a, Vector3 b) { return !(a == b); }
@@ -130,10 +122,7 @@ namespace UnityEngine {
 			this.w = w;
 		}
 
-		public static Vector4 operator * (Vector4 a, float d) { return new Vector4(a.x * d, a.y * d, a.z * d, a.w * d); }
 		public static Vector4 operator / (Vector4 a, float d) { return new Vector4(a.x / d, a.y / d, a.z / d, a.w / d); }
-
-		public override string ToString () { return string.Format("({0:F2}, {1:F2}, {2:F2}, {3:F2})", x, y, z, w); }
 	}
 
 	public struct Quaternion {
@@ -211,9 +200,6 @@ namespace UnityEngine {
 		public static float Cos (float f) { return (float)Math.Cos(f); }
 		public static float Tan (float f) { return (float)Math.Tan(f); }
 		public static float Abs (float f) { return Math.Abs(f); }
-		public static float Min (float a, float b) { return a < b ? a : b; }
-		public static float Max (float a, float b) { return a > b ? a : b; }
-		public static int RoundToInt (float f) { return (int)Math.Round(f, MidpointRounding.ToEven); }
 		public static float Clamp (float value, float min, float max) { return value < min ? min : value > max ? max : value; }
 		public static float Clamp01 (float value) { return Clamp(value, 0f, 1f); }
 	}
@@ -229,8 +215,6 @@ namespace UnityEngine {
 		}
 
 		public static Color white { get { return new Color(1f, 1f, 1f, 1f); } }
-
-		public override string ToString () { return string.Format("RGBA({0:F3}, {1:F3}, {2:F3}, {3:F3})", r, g, b, a); }
 	}
 
 	public struct Bounds {
@@ -240,10 +224,6 @@ namespace UnityEngine {
 			this.center = center;
 			this.size = size;
 		}
-
-		public Vector3 extents { get { return size * 0.5f; } }
-		public Vector3 min { get { return center - extents; } }
-		public Vector3 max { get { return center + extents; } }
 	}
 
 	public struct Ray {
@@ -303,11 +283,6 @@ namespace UnityEngine {
 
 	public static class Random {
 		static System.Random generator = new System.Random();
-
-		/// <summary>The host may seed it for a repeatable run.</summary>
-		public static void InitState (int seed) {
-			generator = new System.Random(seed);
-		}
 
 		public static float Range (float min, float max) {
 			return min + (float)generator.NextDouble() * (max - min);

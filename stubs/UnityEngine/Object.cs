@@ -6,16 +6,8 @@ using System.Reflection;
 
 namespace UnityEngine {
 
-	[Flags]
 	public enum HideFlags {
 		None = 0,
-		HideInHierarchy = 1,
-		HideInInspector = 2,
-		DontSaveInEditor = 4,
-		NotEditable = 8,
-		DontSaveInBuild = 16,
-		DontUnloadUnusedAsset = 32,
-		DontSave = 52,
 		HideAndDontSave = 61
 	}
 
@@ -82,8 +74,6 @@ namespace UnityEngine {
 		internal readonly List<Component> components = new List<Component>();
 		bool active = true;
 
-		public GameObject () : this("New Game Object") {}
-
 		public GameObject (string name) {
 			this.name = name;
 			components.Add(new Transform { gameObject = this });
@@ -92,10 +82,6 @@ namespace UnityEngine {
 
 		public Transform transform {
 			get { return (Transform)components[0]; }
-		}
-
-		public GameObject gameObject {
-			get { return this; }
 		}
 
 		public bool activeSelf {

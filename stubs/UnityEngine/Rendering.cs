@@ -5,8 +5,8 @@ using System.Collections.Generic;
 namespace UnityEngine {
 
 	public class Texture : Object {
-		public virtual int width { get; set; }
-		public virtual int height { get; set; }
+		public int width { get; set; }
+		public int height { get; set; }
 	}
 
 	public class Texture2D : Texture {
@@ -40,18 +40,6 @@ namespace UnityEngine {
 		public int[] triangles = new int[0];
 		public Bounds bounds;
 
-		public void RecalculateBounds () {
-			if (vertices.Length == 0) {
-				bounds = new Bounds();
-				return;
-			}
-			Vector3 min = vertices[0], max = vertices[0];
-			foreach (Vector3 v in vertices) {
-				min = new Vector3(Mathf.Min(min.x, v.x), Mathf.Min(min.y, v.y), Mathf.Min(min.z, v.z));
-				max = new Vector3(Mathf.Max(max.x, v.x), Mathf.Max(max.y, v.y), Mathf.Max(max.z, v.z));
-			}
-			bounds = new Bounds((min + max) * 0.5f, max - min);
-		}
 	}
 
 	public sealed class MeshFilter : Component {

@@ -48,8 +48,7 @@ namespace UnityEngine {
 	}
 
 	public enum CursorMode {
-		Auto,
-		ForceSoftware
+		Auto
 	}
 
 	public static class Cursor {
