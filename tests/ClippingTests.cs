@@ -184,6 +184,13 @@ public class ClippingTests {
 
 		box.ViewportOffsetFactor = Vector2.zero;
 		Assert.Equal(2f / 3f, vertical.scroller.ContentBounds.center.y, 5);
+
+		// Re-enabled once, then destroyed: the box no longer lays out the scrollbar.
+		vertical.gameObject.SetActive(false);
+		vertical.gameObject.SetActive(true);
+		Object.Destroy(vertical.gameObject);
+		box.ContentBounds = new Bounds2D(0f, 0f, 2f, 1f);
+		Assert.Equal(new Vector3(1.1f, 0f, 0f), vertical.transform.localPosition);
 	}
 
 	[Fact]

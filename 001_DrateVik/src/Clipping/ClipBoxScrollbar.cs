@@ -41,6 +41,7 @@ namespace DrateVik.Clipping {
 		protected override void OnEnable () {
 			base.OnEnable();
 			if (!connectedToClipBox && clipBox != null) {
+				connectedToClipBox = true;
 				clipBox.ViewportChanged += OnViewPortChanged;
 			}
 		}

@@ -215,6 +215,10 @@ namespace DrateVik.TextBox.Examples {
 		public void OnPointerExit (PointerEventData eventData) {
 			hasPointer = false;
 			lastCurorPosition = Vector2.zero;
+			if (hasActiveKey) {
+				hasActiveKey = false;
+				Cursor.SetCursor(cursorNormal, Vector2.zero, CursorMode.Auto);
+			}
 		}
 		
 		public void OnPointerDown (PointerEventData eventData) {
