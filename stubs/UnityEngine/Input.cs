@@ -47,10 +47,6 @@ namespace UnityEngine {
 		public static bool GetMouseButton (int button) { return buttons[button]; }
 		public static bool GetMouseButtonDown (int button) { return buttons[button] && !previousButtons[button]; }
 
-		public static bool anyKey {
-			get { return keys.Count > 0 || buttons[0] || buttons[1] || buttons[2]; }
-		}
-
 		/// <summary>Typed text counts as a key pressed in this frame.</summary>
 		public static bool anyKeyDown {
 			get {
