@@ -46,40 +46,40 @@ namespace DrateVik.TextBox {
 			float r = -radius;
 			float q = r != 0f ? 1f / r : 0f;
 			if (revolveAxis == CylinderRevolveAxis.Horizontal) {
-				float triangleMiddle = (offset.y +
+				float angle = (offset.y +
 					meta.scale * fontChar.yOffset + meta.positionInBox.y) * q;
 				float x = vertexPosition.x =
 					offset.x + meta.scale * fontChar.xOffset + meta.positionInBox.x;
-				vertexPosition.y = Mathf.Sin(triangleMiddle) * r;
-				vertexPosition.z = Mathf.Cos(triangleMiddle) * r;
+				vertexPosition.y = Mathf.Sin(angle) * r;
+				vertexPosition.z = Mathf.Cos(angle) * r;
 				vertices[v] = vertexPosition;
 				
 				vertexPosition.x = vertexPosition.x + meta.scale * fontChar.width;
 				vertices[v + 1] = vertexPosition;
 				
-				triangleMiddle -= fontChar.height * meta.scale * q;
-				vertexPosition.y = Mathf.Sin(triangleMiddle) * r;
-				vertexPosition.z = Mathf.Cos(triangleMiddle) * r;
+				angle -= fontChar.height * meta.scale * q;
+				vertexPosition.y = Mathf.Sin(angle) * r;
+				vertexPosition.z = Mathf.Cos(angle) * r;
 				vertices[v + 2] = vertexPosition;
 				
 				vertexPosition.x = x;
 				vertices[v + 3] = vertexPosition;
 			}
 			else {
-				float triangleMiddle =
+				float angle =
 					(offset.x + meta.scale * fontChar.xOffset + meta.positionInBox.x) * q;
-				vertexPosition.x = Mathf.Sin(triangleMiddle) * r;
+				vertexPosition.x = Mathf.Sin(angle) * r;
 				float y = vertexPosition.y =
 					offset.y + meta.scale * fontChar.yOffset + meta.positionInBox.y;
-				vertexPosition.z = Mathf.Cos(triangleMiddle) * r;
+				vertexPosition.z = Mathf.Cos(angle) * r;
 				vertices[v] = vertexPosition;
 				
 				vertexPosition.y = vertexPosition.y - meta.scale * fontChar.height;
 				vertices[v + 3] = vertexPosition;
 
-				triangleMiddle += fontChar.width * meta.scale * q;
-				vertexPosition.x = Mathf.Sin(triangleMiddle) * r;
-				vertexPosition.z = Mathf.Cos(triangleMiddle) * r;
+				angle += fontChar.width * meta.scale * q;
+				vertexPosition.x = Mathf.Sin(angle) * r;
+				vertexPosition.z = Mathf.Cos(angle) * r;
 				vertices[v + 2] = vertexPosition;
 				
 				vertexPosition.y = y;

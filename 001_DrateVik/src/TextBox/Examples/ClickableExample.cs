@@ -214,7 +214,7 @@ namespace DrateVik.TextBox.Examples {
 		
 		public void OnPointerExit (PointerEventData eventData) {
 			hasPointer = false;
-			lastCurorPosition = Vector2.zero;
+			lastCursorPosition = Vector2.zero;
 			if (hasActiveKey) {
 				hasActiveKey = false;
 				Cursor.SetCursor(cursorNormal, Vector2.zero, CursorMode.Auto);
@@ -224,7 +224,7 @@ namespace DrateVik.TextBox.Examples {
 		public void OnPointerDown (PointerEventData eventData) {
 			if (hasActiveKey) {
 				SetText(ClickableExample.texts[activeKey]);
-				lastCurorPosition = Vector2.zero;
+				lastCursorPosition = Vector2.zero;
 			}
 		}
 		
@@ -234,7 +234,7 @@ namespace DrateVik.TextBox.Examples {
 		private TextBox textBox;
 		private string activeKey;
 		private bool hasPointer, hasActiveKey;
-		private Vector3 lastCurorPosition;
+		private Vector3 lastCursorPosition;
 		
 		private void SetText (string text) {
 			textBox.SetText(text);
@@ -245,13 +245,13 @@ namespace DrateVik.TextBox.Examples {
 		}
 
 		void Update () {
-			if (!hasPointer || Input.mousePosition == lastCurorPosition) {
+			if (!hasPointer || Input.mousePosition == lastCursorPosition) {
 				return;
 			}
-			lastCurorPosition = Input.mousePosition;
+			lastCursorPosition = Input.mousePosition;
 			bool hasKey = false;
 			RaycastHit hit;
-			if (Physics.Raycast(Camera.main.ScreenPointToRay(lastCurorPosition), out hit)) {
+			if (Physics.Raycast(Camera.main.ScreenPointToRay(lastCursorPosition), out hit)) {
 				activeKey = textBox.GetInnermostMetaTag(hit.point);
 				hasKey = activeKey.Length > 0 && texts.ContainsKey(activeKey);
 			}
