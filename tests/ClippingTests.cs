@@ -1,4 +1,4 @@
-// 001_DrateVik: bounds, the clip hierarchy, clip boxes, their drag input and scrollbars, and the
+// DrateVik: bounds, the clip hierarchy, clip boxes, their drag input and scrollbars, and the
 // sliced sprite, joined as the engine joins them (objects built inactive, then activated).
 using DrateVik.Clipping;
 using DrateVik.ExampleHost;

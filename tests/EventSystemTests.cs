@@ -1,4 +1,4 @@
-// 001_DrateVik: MouseCameraToucher3D turning mouse raycasts into pointer events, logged by
+// DrateVik: MouseCameraToucher3D turning mouse raycasts into pointer events, logged by
 // EventSystemTester.
 using DrateVik.EventSystem;
 using DrateVik.ExampleHost;

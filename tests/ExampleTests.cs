@@ -1,4 +1,4 @@
-// 001_DrateVik: the four example scenes, built by the example host and fed its commands.
+// DrateVik: the four example scenes, built by the example host and fed its commands.
 using System;
 using System.IO;
 using System.Linq;

@@ -1,4 +1,4 @@
-// 001_DrateVik: TextBox markup, layout, cursor queries and overflow, its clipped forms and its
+// DrateVik: TextBox markup, layout, cursor queries and overflow, its clipped forms and its
 // bent renderers, with the example host's placeholder font (0.1 wide, 0.2 high per char).
 using System.Collections.Generic;
 using DrateVik.Clipping;

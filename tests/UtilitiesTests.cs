@@ -1,4 +1,4 @@
-// 001_DrateVik: the StringBuilder number extensions and the frame rate counter.
+// DrateVik: the StringBuilder number extensions and the frame rate counter.
 using System.Text;
 using DrateVik.ExampleHost;
 using DrateVik.Utilities;

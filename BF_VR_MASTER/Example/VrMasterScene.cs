@@ -1,4 +1,4 @@
-// Example host for 002_part: the scene that the graph's lookups expect, built as a scene loads,
+// Example host for BF_VR_MASTER: the scene that the graph's lookups expect, built as a scene loads,
 // and its frames at 60 a second.
 using System.Collections.Generic;
 using System.Globalization;

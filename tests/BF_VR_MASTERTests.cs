@@ -1,4 +1,4 @@
-// 002_part: the BF_VR_MASTER graph run through BF_VR_MASTER_Component in the scene the example
+// BF_VR_MASTER: the graph run through BF_VR_MASTER_Component in the scene the example
 // host builds, at 60 frames a second.
 using System;
 using System.Collections.Generic;
@@ -8,7 +8,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-public class Part002Tests {
+public class BF_VR_MASTERTests {
 	const float Frame = VrMasterScene.FrameTime;
 
 	static List<VrMasterScene.Switch> Run (VrMasterScene scene, float seconds) {

@@ -1,4 +1,4 @@
-// Console host for 001_DrateVik: plays the engine's part for an example scene. It reads one
+// Console host for DrateVik: plays the engine's part for an example scene. It reads one
 // command a line, runs frames at 60 a second, and prints what a player would see.
 using System;
 using System.Collections.Generic;
@@ -18,7 +18,7 @@ namespace DrateVik.ExampleHost {
 
 		public static int Main (string[] args) {
 			if (args.Length != 1 || !Scenes.Load(args[0])) {
-				Console.Error.WriteLine("usage: dotnet run --project 001_DrateVik/Example -- clickable|clipping|editor|timer");
+				Console.Error.WriteLine("usage: dotnet run --project DrateVik/Example -- clickable|clipping|editor|timer");
 				return 1;
 			}
 			string line;

@@ -1,4 +1,4 @@
-// Example host for 002_part: reads commands from standard input, one a line (wait SECONDS,
+// Example host for BF_VR_MASTER: reads commands from standard input, one a line (wait SECONDS,
 // press KEYNAME, remove NAME), runs the frames and prints each renderer switch, the log lines
 // and "quit" when the graph quits.
 using System;
